@@ -1,0 +1,5 @@
+namespace LANNOLOR.Amelia.SimulationModule.Interface.Constants
+{
+    public class WorkspaceNames : Infrastructure.Interface.Constants.WorkspaceNames
+    {}
+}
