@@ -1,4 +1,3 @@
-using System;
 using LANNOLOR.Amelia.DataModule.Interface.DataType;
 
 namespace LANNOLOR.Amelia.SimulationModule.Interface.EventArgs

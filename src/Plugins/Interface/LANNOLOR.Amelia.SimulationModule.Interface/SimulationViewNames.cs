@@ -1,5 +1,3 @@
-using LANNOLOR.Amelia.Infrastructure.Interface.Constants;
-
 namespace LANNOLOR.Amelia.SimulationModule.Interface.Constants
 {
     public class SimulationViewNames
